@@ -1,0 +1,2 @@
+-- Drops the objects that DB-CreateObjects.sql made.
+DROP TABLE ServiceProviderChangeNotification;
