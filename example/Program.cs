@@ -48,7 +48,7 @@ namespace Example
                     case "validate":
                         return Validate(args.Skip(1).ToArray());
                     case "ports":
-                        Ports("Orchestrations.PortTypeCollaborationEngineMessageInbound", PortTypeCollaborationEngineMessageInbound.OperationsInformation);
+                        Ports(typeof(PortTypeCollaborationEngineMessageInbound).FullName, PortTypeCollaborationEngineMessageInbound.OperationsInformation);
                         Ports(typeof(WebPort).FullName, WebPort.OperationsInformation);
                         Console.WriteLine("  proxy: " + ((WSDLProxyNameAttribute)Attribute.GetCustomAttribute(typeof(WebPort), typeof(WSDLProxyNameAttribute))).ProxyType.FullName);
                         return 0;

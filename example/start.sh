@@ -10,7 +10,7 @@ root=$(cd "$(dirname "$0")/.." && pwd)
 url=${ADAPTER_URL:-http://127.0.0.1:8181/ConnectionEngineAdapter.asmx}
 example=$root/example/bin/Debug/net48/Example.exe
 service=$root/stubs/AdapterService/bin/Debug/net48/AdapterService.exe
-[ -f "$example" ] && [ -f "$service" ] || dotnet build "$root/ConnectionEngine.sln" -nologo -v q >&2
+[ -f "$example" ] && [ -f "$service" ] || dotnet build "$root/ConnectionEngine.sln" -nologo -v q -clp:NoSummary >&2
 
 export MONO_IOMAP=all PATH="$root/stubs:$PATH"
 mkdir -p 'C:/Program Files/Microsoft SQL Server/90/NotificationServices/9.0.242/bin\'
