@@ -45,15 +45,15 @@ namespace Example
                         && element.ElementSchemaType.Datatype.ValueType == property.Type
                         && propertyType.ClrType == property.Type.FullName
                         && new XmlQualifiedName(propertyType.Name, propertyType.TargetNamespace) == property.Name;
-                    binding.GuidAgrees = PropertyGuid(element) == binding.Guid.ToString();
+                    binding.GuidAgrees = PropertyGuid(element) == binding.Guid;
                 }
                 bindings.Add(binding);
             }
             return bindings;
         }
 
-        // The propertyGuid of the element's b:fieldInfo annotation.
-        private static string PropertyGuid(XmlSchemaElement element)
+        // The propertyGuid of the element's b:fieldInfo annotation, compared as a GUID, not as text.
+        private static Guid? PropertyGuid(XmlSchemaElement element)
         {
             if (element.Annotation == null)
             {
@@ -65,7 +65,8 @@ namespace Example
                 {
                     if (fieldInfo.LocalName == "fieldInfo" && fieldInfo.NamespaceURI == BizTalkNamespace)
                     {
-                        return fieldInfo.GetAttribute("propertyGuid");
+                        Guid guid;
+                        return Guid.TryParse(fieldInfo.GetAttribute("propertyGuid"), out guid) ? guid : (Guid?)null;
                     }
                 }
             }
