@@ -14,7 +14,7 @@ namespace Tests
     public class InstallerTests : IDisposable
     {
         private const string NotificationServicesBin = @"C:/Program Files/Microsoft SQL Server/90/NotificationServices/9.0.242/bin\";
-        private static readonly string[] Parameters = { "systemname=S", "sprdbname=D", "sprdbuser=U", "sprdbpwd=P", "systemadapterwebserviceurl=http://127.0.0.1/adapter", "serviceusername=N", "servicepassword=W" };
+        private static readonly string[] Parameters = { "systemname=S", "sprdbname=D", "sprdbuser=U", "sprdbpwd=Database-Password", "systemadapterwebserviceurl=http://127.0.0.1/adapter", "serviceusername=N", "servicepassword=W" };
         private readonly string _previousFolder = Environment.CurrentDirectory;
         private readonly string _folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
@@ -76,6 +76,7 @@ namespace Tests
             Assert.True(File.Exists(Path.Combine(Instance, "enabled")));
             Assert.Equal("ServiceProviderChangeNotification", Tables());
             Assert.True(File.Exists(InstallHost.StatePath));
+            Assert.DoesNotContain("Database-Password", File.ReadAllText(InstallHost.StatePath));
         }
 
         [Fact]

@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Configuration.Install;
 using System.Diagnostics;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 using Microsoft.ConnectionEngine.Common.Install;
 
 namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.NotificationServices
@@ -122,11 +124,12 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
 
             // These values are saved so that Uninstall can run the destroy script against the same
             // server and database. Uninstall reads all four keys and calls ToString on them, so it
-            // needs every one of them present.
+            // needs every one of them present. The password is saved encrypted for this machine
+            // with DPAPI, so the saved state holds no plain text of it.
             stateSaver.Add("systemname", Context.Parameters["systemname"]);
             stateSaver.Add("sprdbname", Context.Parameters["sprdbname"]);
             stateSaver.Add("sprdbuser", Context.Parameters["sprdbuser"]);
-            stateSaver.Add("sprdbpwd", Context.Parameters["sprdbpwd"]);           
+            stateSaver.Add("sprdbpwd", Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(Context.Parameters["sprdbpwd"]), null, DataProtectionScope.LocalMachine)));           
         }
 
         public override void Uninstall(IDictionary savedState)
@@ -138,7 +141,7 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
 
             // The database objects are destroyed before the instance is unregistered and deleted,
             // which is the reverse of the install order.
-            ExecuteSQLScript(savedState[("systemname")].ToString(), savedState[("sprdbname")].ToString(), savedState[("sprdbuser")].ToString(), savedState["sprdbpwd"].ToString(), dbDestroyFilePath);
+            ExecuteSQLScript(savedState[("systemname")].ToString(), savedState[("sprdbname")].ToString(), savedState[("sprdbuser")].ToString(), Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(savedState["sprdbpwd"].ToString()), null, DataProtectionScope.LocalMachine)), dbDestroyFilePath);
 
             //Unregisters the ICF Instance from the service instance
             Process process = new Process();
