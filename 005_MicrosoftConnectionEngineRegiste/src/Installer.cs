@@ -77,6 +77,7 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
 
             if (process.ExitCode != 0)
                 throw new InvalidOperationException("An error ocurred while trying to create the Change Notification Service Instance. The install cannot continue.");
+            process.Dispose();
 
             // The step flags are added to stateSaver only after the matching nscontrol call exits
             // with 0. Rollback reads these keys to decide which steps to undo.
@@ -100,6 +101,7 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
 
             if (process.ExitCode != 0)
                 throw new InvalidOperationException("An error ocurred while trying to register the Change Notification Service. The install cannot continue.");
+            process.Dispose();
 
             stateSaver.Add("step2", "complete");
 
@@ -116,6 +118,7 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
 
             if (process.ExitCode != 0)
                 throw new InvalidOperationException("An error ocurred while trying to enable the Change Notification Service. The install cannot continue.");
+            process.Dispose();
 
             stateSaver.Add("step3", "complete");
 
@@ -153,6 +156,7 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
             process.StartInfo.Arguments = string.Format("unregister -name {0}", ICF_INSTANCENAME);
             process.Start();
             process.WaitForExit();
+            process.Dispose();
 
             // Deletes the ICF Instance (which also stops the service instance)
             process = new Process();
@@ -162,6 +166,7 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
             process.StartInfo.Arguments = string.Format("delete -name {0} -force", ICF_INSTANCENAME);           
             process.Start();
             process.WaitForExit();
+            process.Dispose();
         }
 
 
@@ -184,6 +189,7 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
                     Context.Parameters["servicepassword"]);
                 process.Start();
                 process.WaitForExit();
+                process.Dispose();
             } 
 
             if (savedState.Contains("step2") && savedState["step2"].ToString() == "complete")
@@ -196,6 +202,7 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
                 process.StartInfo.Arguments = string.Format("unregister -name {0}", ICF_INSTANCENAME);
                 process.Start();
                 process.WaitForExit();
+                process.Dispose();
             }
 
             if (savedState.Contains("step1") && savedState["step1"].ToString() == "complete")
@@ -208,6 +215,7 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
                 process.StartInfo.Arguments = string.Format("delete -name {0} -force", ICF_INSTANCENAME);
                 process.Start();
                 process.WaitForExit();
+                process.Dispose();
             }
 
             // The base rollback runs last, after the nscontrol steps have been undone.

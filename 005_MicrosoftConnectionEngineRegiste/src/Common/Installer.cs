@@ -20,17 +20,19 @@ namespace Microsoft.ConnectionEngine.Common.Install
         /// </summary>
         protected void ExecuteSQLScript(string server, string database, string user, string password, string scriptPath)
         {
-            Process process = new Process();
-            process.StartInfo.UseShellExecute = true;
-            process.StartInfo.FileName = SQLCMD_FILE_NAME;
-            process.StartInfo.Arguments = string.Format("-S \"{0}\" -d \"{1}\" -U \"{2}\" -P \"{3}\" -i \"{4}\" -b",
-                server, database, user, password, scriptPath);
+            using (Process process = new Process())
+            {
+                process.StartInfo.UseShellExecute = true;
+                process.StartInfo.FileName = SQLCMD_FILE_NAME;
+                process.StartInfo.Arguments = string.Format("-S \"{0}\" -d \"{1}\" -U \"{2}\" -P \"{3}\" -i \"{4}\" -b",
+                    server, database, user, password, scriptPath);
 
-            process.Start();
-            process.WaitForExit();
+                process.Start();
+                process.WaitForExit();
 
-            if (process.ExitCode != 0)
-                throw new InvalidOperationException(string.Format("An error ocurred while trying to run the database script {0}.", scriptPath));
+                if (process.ExitCode != 0)
+                    throw new InvalidOperationException(string.Format("An error ocurred while trying to run the database script {0}.", scriptPath));
+            }
         }
     }
 }
