@@ -1,4 +1,4 @@
-extern alias Adapter004;
+extern alias RoutingServicesAdapter;
 
 namespace Example
 {
@@ -28,13 +28,14 @@ namespace Example
   uninstall                     uninstalls it";
 
         /// <summary>
-        /// The schema classes whose root is ConnectionEngineMessage, in 003 (both web references) and 004.
+        /// The schema classes whose root is ConnectionEngineMessage, in RoutingServices (both web
+        /// references) and RoutingServices.Adapter.
         /// </summary>
         public static readonly Type[] MessageSchemas =
         {
             typeof(Microsoft.ConnectionEngine.RoutingServices.WebReferences.ConnectionEngineAdapter.Reference.ConnectionEngineMessage),
             typeof(Microsoft.ConnectionEngine.RoutingServices.WebReferences.ConncectionEngineValidation.Reference),
-            typeof(Adapter004::Microsoft.ConnectionEngine.RoutingServices.WebReferences.ConnectionEngineAdapter.Reference),
+            typeof(RoutingServicesAdapter::Microsoft.ConnectionEngine.RoutingServices.WebReferences.ConnectionEngineAdapter.Reference),
         };
 
         public static int Main(string[] args)

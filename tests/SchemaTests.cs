@@ -62,8 +62,8 @@ namespace Tests
 
         public static IEnumerable<object[]> MessageSchemas()
         {
-            // 003's adapter schema declares 11 distinguished fields; the validation schema and
-            // 004's add the sender's and the receiver's.
+            // The adapter schema of RoutingServices declares 11 distinguished fields; the validation
+            // schema and RoutingServices.Adapter's add the sender's and the receiver's.
             return Program.MessageSchemas.Select(t => new object[] { t, t.Name == "ConnectionEngineMessage" ? 11 : 18 });
         }
 
