@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Jobs 7-9: Install, Uninstall and Rollback against the nscontrol.exe and sqlcmd stand-ins.
+    // Install, Uninstall and Rollback against the nscontrol.exe and sqlcmd stand-ins.
     public class InstallerTests : IDisposable
     {
         private const string NotificationServicesBin = @"C:/Program Files/Microsoft SQL Server/90/NotificationServices/9.0.242/bin\";

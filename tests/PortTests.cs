@@ -19,7 +19,7 @@ using WebPort = Microsoft.ConnectionEngine.RoutingServices.WebReferences.Connect
 
 namespace Tests
 {
-    // Job 5: the web port's operations through the SOAP proxy to the adapter web service stand-in.
+    // The web port's operations through the SOAP proxy to the adapter web service stand-in.
     public class WebPortTests : IDisposable
     {
         private static readonly string MessagePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "message.xml");
@@ -100,7 +100,7 @@ namespace Tests
         }
     }
 
-    // Job 6: the orchestration's inbound port type, and copying a port.
+    // The orchestration's inbound port type, and copying a port.
     public class PortTypeTests
     {
         private sealed class ServiceProxy : IServiceProxy

@@ -10,8 +10,8 @@ using Xunit;
 
 namespace Tests
 {
-    // Jobs 1-4: the property schema and the three ConnectionEngineMessage schemas, as the host
-    // loads and uses them.
+    // The property schema and the three ConnectionEngineMessage schemas, as the host loads and
+    // uses them.
     public class SchemaTests
     {
         private const string PropertiesNamespace = "http://Microsoft.CollaborationEngine.Schemas.Properties";
