@@ -111,7 +111,7 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
             process.StartInfo.FileName = NSCONTROL_FILE_NAME;
             process.StartInfo.WorkingDirectory = NSControlLocation;
             process.StartInfo.Arguments = string.Format("enable -name {0} -server {1} -subscriptions -subscribers",
-                ICF_INSTANCENAME, Context.Parameters["systemname"], Context.Parameters["serviceusername"], Context.Parameters["servicepassword"]);
+                ICF_INSTANCENAME, Context.Parameters["systemname"]);
 
             process.Start();
             process.WaitForExit();
@@ -144,7 +144,7 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
 
             // The database objects are destroyed before the instance is unregistered and deleted,
             // which is the reverse of the install order.
-            ExecuteSQLScript(savedState[("systemname")].ToString(), savedState[("sprdbname")].ToString(), savedState[("sprdbuser")].ToString(), Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(savedState["sprdbpwd"].ToString()), null, DataProtectionScope.LocalMachine)), dbDestroyFilePath);
+            ExecuteSQLScript(savedState["systemname"].ToString(), savedState["sprdbname"].ToString(), savedState["sprdbuser"].ToString(), Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(savedState["sprdbpwd"].ToString()), null, DataProtectionScope.LocalMachine)), dbDestroyFilePath);
 
             //Unregisters the ICF Instance from the service instance
             Process process = new Process();
@@ -184,9 +184,7 @@ namespace Microsoft.ConnectionEngine.Registers.Core.ServiceProvider.Notification
                 process.StartInfo.WorkingDirectory = NSControlLocation;
                 process.StartInfo.Arguments = string.Format("disable -name {0} -server {1} -subscriptions -subscribers",
                     ICF_INSTANCENAME, 
-                    Context.Parameters["systemname"], 
-                    Context.Parameters["serviceusername"],
-                    Context.Parameters["servicepassword"]);
+                    Context.Parameters["systemname"]);
                 process.Start();
                 process.WaitForExit();
                 process.Dispose();
