@@ -24,8 +24,7 @@ namespace Orchestrations {
         // Returns a new port built through the copy constructor, so the clone carries the same
         // base state as this port.
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            PortTypeCollaborationEngineMessageInbound q = new PortTypeCollaborationEngineMessageInbound(this);
-            return q;
+            return new PortTypeCollaborationEngineMessageInbound(this);
         }
         
         // this static field can be used by the users of the port to get information about

@@ -52,8 +52,7 @@ namespace Microsoft.ConnectionEngine.RoutingServices.WebReferences.ConnectionEng
         public override Microsoft.XLANGs.Core.PortBase Clone() {
             // The copy constructor passes the existing port to the base, so the clone keeps the
             // same port configuration and service proxy.
-            Microsoft.XLANGs.Core.PortBase p = new ConnectionEngineAdapter(this);
-            return p;
+            return new ConnectionEngineAdapter(this);
         }
         
         // A new Hashtable is built on every read, so callers may change the returned table without
